@@ -12,6 +12,7 @@ public class AdmobController : MonoBehaviour {
 
 	public void RequestInterstitial() {
 		{
+			interstitial?.Destroy ();
 			interstitial = new InterstitialAd (adUnitId);
 
 			// Create an empty ad request.

@@ -1,4 +1,4 @@
-// Stand-ins for the Unity engine and the ad SDKs that AdmobController calls.
+// Stand-ins for Unity and the ad SDKs.
 using System;
 
 namespace UnityEngine {
@@ -54,7 +54,9 @@ namespace GoogleMobileAds.Api {
 
 		public void Show() {
 			Console.WriteLine ("AdMob shown: " + adUnitId);
-			loaded = false;
+		}
+
+		public void Destroy() {
 		}
 	}
 }
