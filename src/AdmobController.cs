@@ -5,7 +5,7 @@ using UnityEngine.UI;
 public class AdmobController : MonoBehaviour {
 
 	public string adUnitId = string.Empty;
-	private int _freq;
+	private int _calls;
 	public int _admobDisplayFreq = 2;
 
 	private InterstitialAd interstitial;
@@ -37,10 +37,10 @@ public class AdmobController : MonoBehaviour {
 	}
 
 	public void ShowInterstitial() {
-		_freq++;
+		_calls++;
 		// With the default 2, calls 1, 3, 5 show AdMob or Chartboost and calls 2, 4 show Unity
 		// Ads. Zero throws DivideByZeroException.
-		if (_freq % _admobDisplayFreq != 0)
+		if (_calls % _admobDisplayFreq != 0)
 		{
 			// RequestInterstitial must have run first, as interstitial is null until then.
 			if (interstitial.IsLoaded ()) {
